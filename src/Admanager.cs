@@ -6,8 +6,8 @@ using UnityEngine.Advertisements;
 public class Admanager : MonoBehaviour
 {
     /// <summary>
-    /// Static and shared by all instances; set only by InitializADS, so AdmobLoad and ShowAdmobFull
-    /// must run after it or they dereference null.
+    /// Static and shared by all instances; set only by AdmobLoad, so ShowAdmobFull
+    /// must run after it or it dereferences null.
     /// </summary>
     private static InterstitialAd interstitial;
 
@@ -20,8 +20,6 @@ public class Admanager : MonoBehaviour
     {
         Advertisement.Initialize("YOUR_UNITY_GAME_ID");
 
-        interstitial = new InterstitialAd("YOUR_ADMOB_INTERSTITIAL_UNIT_ID");
-       
         AdmobLoad();
     }
     
@@ -47,6 +45,7 @@ public class Admanager : MonoBehaviour
     
     public static void AdmobLoad()
     {
+        interstitial = new InterstitialAd("YOUR_ADMOB_INTERSTITIAL_UNIT_ID");
         AdRequest request = new AdRequest.Builder().Build();
         interstitial.LoadAd(request);
     }
@@ -54,8 +53,7 @@ public class Admanager : MonoBehaviour
 
     public static void ShowAdmobFull()
     {
-        // Reloads right after showing, because the shown interstitial object is reused for the
-        // next request.
+        // Loads a new interstitial right after showing, because a shown one can't be shown again.
         interstitial.Show();
         AdmobLoad();
     }

@@ -33,9 +33,10 @@ namespace GoogleMobileAds.Api
 
     public class InterstitialAd
     {
+        private bool shown;
         public InterstitialAd(string adUnitId) { }
         public void LoadAd(AdRequest request) { Console.WriteLine("AdMob loaded"); }
-        public void Show() { Console.WriteLine("AdMob shown"); }
+        public void Show() { if (!shown) Console.WriteLine("AdMob shown"); shown = true; }
     }
 }
 

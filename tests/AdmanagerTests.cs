@@ -13,8 +13,9 @@ public class AdmanagerTests
         Admanager.InitializADS();
         Admanager.showUnityAds();
         Admanager.ShowAdmobFull();
+        Admanager.ShowAdmobFull();
         Admanager.showHZpInterstitial();
-        Assert.Equal(new[] { "Unity Ads initialized", "AdMob loaded", "Unity Ads shown", "AdMob shown", "AdMob loaded", "Heyzap shown", "Heyzap fetched" },
-            output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
+        Assert.Equal("Unity Ads initialized\nAdMob loaded\nUnity Ads shown\nAdMob shown\nAdMob loaded\nAdMob shown\nAdMob loaded\nHeyzap shown\nHeyzap fetched\n",
+            output.ToString());
     }
 }
